@@ -8,8 +8,8 @@ namespace Tests
         [Fact]
         public void ConvertWeekNumberIntListsTheSetDays()
         {
-            // Monday, Wednesday and Friday.
-            Assert.Equal("[Weekday] In ('2' ,'4' ,'6')", Utils.ConvertWeekNumberInt(2 | 8 | 32));
+            // Every day from Sunday to Saturday.
+            Assert.Equal("[Weekday] In ('1' ,'2' ,'3' ,'4' ,'5' ,'6' ,'7')", Utils.ConvertWeekNumberInt(127));
         }
 
         [Fact]
