@@ -11,10 +11,10 @@ namespace ElleNix
         /// input, including combined bits, gives -1.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static int ConvertToDayNumber(int Number)
+        static int ConvertToDayNumber(int dayFlag)
         {
             int rVal = 0;
-            switch (Number)
+            switch (dayFlag)
             {
                 case 1:
                     {
@@ -65,12 +65,12 @@ namespace ElleNix
         /// Converts the weeknumber Int to a string with the number of days the SQL statement will use in the Where clause
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string ConvertWeekNumberInt(int i)
+        public static string ConvertWeekNumberInt(int mask)
         {
             string rVal = string.Empty;
             // Only the low eight bits survive the cast, so any higher bits in the mask are
             // ignored; a value such as 0x101 acts like 0x01.
-            byte b = (byte)i;
+            byte b = (byte)mask;
 
             List<int> allowedValues = new List<int>();
 
