@@ -89,9 +89,8 @@ namespace ElleNix
             foreach (int x in allowedValues)
             {
 
-                long z = (b & x);
                 // The bit for this day must be set in the mask.
-                if (z == x)
+                if ((b & x) == x)
                 {
                     int day = ConvertToDayNumber(x);
                     // Only the first match goes without a leading comma.
