@@ -70,7 +70,7 @@ namespace ElleNix
             string rVal = string.Empty;
             // Only the low eight bits survive the cast, so any higher bits in the mask are
             // ignored; a value such as 0x101 acts like 0x01.
-            byte b = (byte)mask;
+            byte maskByte = (byte)mask;
 
             List<int> allowedValues = new List<int>();
 
@@ -86,13 +86,13 @@ namespace ElleNix
 
 
             int counter = 0;
-            foreach (int x in allowedValues)
+            foreach (int dayFlag in allowedValues)
             {
 
                 // The bit for this day must be set in the mask.
-                if ((b & x) == x)
+                if ((maskByte & dayFlag) == dayFlag)
                 {
-                    int day = ConvertToDayNumber(x);
+                    int day = ConvertToDayNumber(dayFlag);
                     // Only the first match goes without a leading comma.
                     if (counter == 0)
                     {
